@@ -6,19 +6,19 @@ namespace Evritra.Multimedia.CoreTypes.GenericTypes {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     public class ControlItem {
-        private System.Collections.Generic.List<KeyValueControl> settingField;
+        private System.Collections.Generic.List<KeyValueControl> keyValueControlsField;
         
         public ControlItem() {
-            this.settingField = new System.Collections.Generic.List<KeyValueControl>();
+            this.keyValueControlsField = new System.Collections.Generic.List<KeyValueControl>();
         }
         
         [System.Xml.Serialization.XmlElementAttribute("KeyValueControls", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
         public System.Collections.Generic.List<KeyValueControl> KeyValueControls {
             get {
-                return this.settingField;
+                return this.keyValueControlsField;
             }
             set {
-                this.settingField = value;
+                this.keyValueControlsField = value;
             }
         }
     }
